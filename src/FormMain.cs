@@ -23,6 +23,7 @@ namespace 縮小革命
         /// </summary>
         private void InitializeComponentPart2()
         {
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(FormMain));
             this.groupBox1.Controls.Add(this.Exif_radioButtonExifSuccession_0);
             this.groupBox1.Location = new System.Drawing.Point(9, 9);
             this.groupBox1.Margin = new System.Windows.Forms.Padding(4);
@@ -995,7 +996,6 @@ namespace 縮小革命
             this.TextWatermark_Text_linkLabel9.TabIndex = 87;
             this.TextWatermark_Text_linkLabel9.TabStop = true;
             this.TextWatermark_Text_linkLabel9.Text = "シャッター";
-            this.TextWatermark_Text_linkLabel9.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.TextWatermark_Text_linkLabel9_LinkClicked);
             // 
             // TextWatermark_Text_linkLabel8
             // 
@@ -1008,7 +1008,6 @@ namespace 縮小革命
             this.TextWatermark_Text_linkLabel8.TabIndex = 86;
             this.TextWatermark_Text_linkLabel8.TabStop = true;
             this.TextWatermark_Text_linkLabel8.Text = "回転";
-            this.TextWatermark_Text_linkLabel8.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.TextWatermark_Text_linkLabel8_LinkClicked);
             // 
             // TextWatermark_Text_linkLabel7
             // 
@@ -1021,7 +1020,6 @@ namespace 縮小革命
             this.TextWatermark_Text_linkLabel7.TabIndex = 85;
             this.TextWatermark_Text_linkLabel7.TabStop = true;
             this.TextWatermark_Text_linkLabel7.Text = "動画";
-            this.TextWatermark_Text_linkLabel7.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.TextWatermark_Text_linkLabel7_LinkClicked);
             // 
             // TextWatermark_Text_linkLabel5
             // 
@@ -1034,7 +1032,6 @@ namespace 縮小革命
             this.TextWatermark_Text_linkLabel5.TabIndex = 84;
             this.TextWatermark_Text_linkLabel5.TabStop = true;
             this.TextWatermark_Text_linkLabel5.Text = "ｽﾄﾘｰﾑ";
-            this.TextWatermark_Text_linkLabel5.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.TextWatermark_Text_linkLabel5_LinkClicked);
             // 
             // TextWatermark_Text_linkLabel6
             // 
@@ -1047,7 +1044,6 @@ namespace 縮小革命
             this.TextWatermark_Text_linkLabel6.TabIndex = 83;
             this.TextWatermark_Text_linkLabel6.TabStop = true;
             this.TextWatermark_Text_linkLabel6.Text = "ﾌﾚｰﾑ";
-            this.TextWatermark_Text_linkLabel6.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.TextWatermark_Text_linkLabel6_LinkClicked);
             // 
             // TextWatermark_Text_linkLabel3
             // 
@@ -1060,7 +1056,6 @@ namespace 縮小革命
             this.TextWatermark_Text_linkLabel3.TabIndex = 81;
             this.TextWatermark_Text_linkLabel3.TabStop = true;
             this.TextWatermark_Text_linkLabel3.Text = "時刻";
-            this.TextWatermark_Text_linkLabel3.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.TextWatermark_Text_linkLabel3_LinkClicked);
             // 
             // TextWatermark_Text_linkLabel4
             // 
@@ -1073,7 +1068,6 @@ namespace 縮小革命
             this.TextWatermark_Text_linkLabel4.TabIndex = 82;
             this.TextWatermark_Text_linkLabel4.TabStop = true;
             this.TextWatermark_Text_linkLabel4.Text = "カメラ";
-            this.TextWatermark_Text_linkLabel4.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.TextWatermark_Text_linkLabel4_LinkClicked);
             // 
             // TextWatermark_Text_linkLabel2
             // 
@@ -1086,7 +1080,6 @@ namespace 縮小革命
             this.TextWatermark_Text_linkLabel2.TabIndex = 80;
             this.TextWatermark_Text_linkLabel2.TabStop = true;
             this.TextWatermark_Text_linkLabel2.Text = "長辺px";
-            this.TextWatermark_Text_linkLabel2.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.TextWatermark_Text_linkLabel2_LinkClicked);
             // 
             // TextWatermark_Text_linkLabel1
             // 
@@ -1099,7 +1092,6 @@ namespace 縮小革命
             this.TextWatermark_Text_linkLabel1.TabIndex = 79;
             this.TextWatermark_Text_linkLabel1.TabStop = true;
             this.TextWatermark_Text_linkLabel1.Text = "日付";
-            this.TextWatermark_Text_linkLabel1.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.TextWatermark_Text_linkLabel1_LinkClicked);
             // 
             // TextWatermark_Text_textBox
             // 
@@ -1890,7 +1882,6 @@ namespace 縮小革命
             // 
             this.TextWatermark_Valid_checkBox.AutoSize = true;
             this.TextWatermark_Valid_checkBox.Checked = global::縮小革命.Properties.Settings.Default.TextWatermark_Valid_checkBox;
-            this.TextWatermark_Valid_checkBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", global::縮小革命.Properties.Settings.Default, "TextWatermark_Valid_checkBox", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.TextWatermark_Valid_checkBox.Location = new System.Drawing.Point(11, 4);
             this.TextWatermark_Valid_checkBox.Margin = new System.Windows.Forms.Padding(5);
             this.TextWatermark_Valid_checkBox.Name = "TextWatermark_Valid_checkBox";
@@ -1898,7 +1889,6 @@ namespace 縮小革命
             this.TextWatermark_Valid_checkBox.TabIndex = 35;
             this.TextWatermark_Valid_checkBox.Text = "文字透かし合成を有効にする";
             this.TextWatermark_Valid_checkBox.UseVisualStyleBackColor = true;
-            this.TextWatermark_Valid_checkBox.CheckedChanged += new System.EventHandler(this.TextWatermark_Valid_checkBox_CheckedChanged);
         }
 
     }
