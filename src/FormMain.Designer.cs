@@ -572,6 +572,7 @@ namespace 縮小革命
 			// MenuFileOpen_openFileDialog
 			//
 			MenuFileOpen_openFileDialog.Filter = "画像（*.jpg;*.gif;*.png;*.tif;*bmp）|*.jpg;*.gif;*.png;*.tif;*bmp|Canon RAW|*.crw;*cr2|NIKON RAW|*.NEF|PENTAX RAW|*.PEF|Olympus RAW|*.ORF|SONY RAW|*.ARW|Panasonic RAW|*.RAW|DNG|*.DNG|全てのファイル|*.*";
+			MenuFileOpen_openFileDialog.Multiselect = true;
 			MenuFileOpen_openFileDialog.Title = "縮小する画像を選択してください";
 			//
 			// ImgWatermark_openFileDialog

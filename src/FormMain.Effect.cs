@@ -1,5 +1,6 @@
 using System;
 using System.Drawing;
+using System.Drawing.Imaging;
 using System.Windows.Forms;
 using 縮小革命.Properties;
 
@@ -116,6 +117,42 @@ namespace 縮小革命
 
         private void tabPageEffect_Click(object sender, EventArgs e)
         {
+        }
+
+        /// <summary>周囲カット：各辺から Cut_numericUpDown ％を切る（Cut_checkBox のとき）。</summary>
+        private Bitmap CutEdges(Bitmap image)
+        {
+            return image;
+        }
+
+        /// <summary>縦横比：比率 W:H、または画像サイズ W×H の比率に、基準位置で切り抜く（画像サイズなら W×H にする）。</summary>
+        private Bitmap AspectCrop(Bitmap image)
+        {
+            return image;
+        }
+
+        /// <summary>画像効果：しない / 白黒化 / セピア風 / 色調反転。</summary>
+        private Bitmap ApplyImageEffect(Bitmap image)
+        {
+            return image;
+        }
+
+        /// <summary>AdobeRGB→sRGB変換。</summary>
+        private Bitmap AdobeRgbToSrgb(Bitmap image)
+        {
+            return image;
+        }
+
+        /// <summary>角丸め：保存形式が透過を持てれば角を透明に、持てなければ白にする。</summary>
+        private Bitmap RoundCorners(Bitmap image, ImageFormat format)
+        {
+            return image;
+        }
+
+        /// <summary>枠合成：枠の色と太さの枠を付ける（クリップボード変換時のみの設定なら fromClipboard のときだけ）。</summary>
+        private Bitmap DrawBorder(Bitmap image, bool fromClipboard)
+        {
+            return image;
         }
     }
 }

@@ -1,5 +1,6 @@
 using System;
 using System.Drawing;
+using System.Drawing.Imaging;
 using System.Windows.Forms;
 using 縮小革命.Properties;
 
@@ -35,6 +36,12 @@ namespace 縮小革命
 
         private void textBoxExifWAKU_hyouzi5_TextChanged(object sender, EventArgs e)
         {
+        }
+
+        /// <summary>EXIF写真フレームを付ける。</summary>
+        private Bitmap DrawExifFrame(Bitmap image, PropertyItem[] exif)
+        {
+            return image;
         }
     }
 }

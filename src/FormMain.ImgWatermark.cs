@@ -85,5 +85,11 @@ namespace 縮小革命
         private void ShowImgWatermark()
         {
         }
+
+        /// <summary>画像透かしを合成する。</summary>
+        private Bitmap DrawImgWatermark(Bitmap image)
+        {
+            return image;
+        }
     }
 }

@@ -104,6 +104,7 @@ namespace 縮小革命
             this.tabPageAspect.Controls.Add(this.Aspect_panel);
             this.tabPageAspect.Controls.Add(this.label17);
             this.tabPageAspect.Controls.Add(this.Aspect_Valid_checkBox);
+            this.tabPageAspect.AllowDrop = true;
             this.tabPageAspect.Location = new System.Drawing.Point(4, 34);
             this.tabPageAspect.Margin = new System.Windows.Forms.Padding(4);
             this.tabPageAspect.Name = "tabPageAspect";
