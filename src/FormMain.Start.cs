@@ -100,6 +100,8 @@ namespace 縮小革命
             ImgWatermark_Resize_numericUpDown2.Enabled = ImgWatermark_Resize_radioButton2.Checked;
             TextWatermark_panel.Enabled = TextWatermark_Valid_checkBox.Checked;
             panelExifWAKU.Enabled = checkBoxExifWAKU.Checked;
+            // 見本の画像は設定のパネルの前にあるので、有効にしたらパネルを見せる
+            pictureBoxExufF.Visible = !checkBoxExifWAKU.Checked;
         }
     }
 }
