@@ -35,6 +35,10 @@ namespace 縮小革命
 
         private void FormMain_Load(object sender, EventArgs e)
         {
+            // Mono では一度も開いていないタブのコントロールのバインドが働かないので、各タブを一度開いておく
+            foreach (TabPage page in tabControlMain.TabPages)
+                tabControlMain.SelectedTab = page;
+            tabControlMain.SelectedIndex = 0;
             RestoreChoices();
             TextWatermark_Font_textBoxFont.Text = Settings.Default.TextWatermark_Font_fontDialog.Name;
             ShowImgWatermark();
