@@ -1,0 +1,134 @@
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using 縮小革命.Properties;
+using Xunit;
+using static 縮小革命.Tests.TestUtil;
+
+namespace 縮小革命.Tests
+{
+    public class SettingMemoryTest
+    {
+        static ToolStripMenuItem Item(FormMain form, string name)
+        {
+            return (ToolStripMenuItem)typeof(FormMain).GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+        }
+
+        /// <summary>設定N（未設定）をメニューから押し、聞かれた名前に name を入れて OK する。</summary>
+        static void StoreByMenu(FormMain form, int number, string name)
+        {
+            var seen = WithModals(() => Click(form, $"MenuSettingSave_Save{number}_Click"), f =>
+            {
+                Find<TextBox>(f, "textBoxName").Text = name;
+                f.DialogResult = DialogResult.OK;
+            });
+            Assert.Equal(new[] { "設定記憶の名前" }, seen);
+        }
+
+        /// <summary>基本タブのサイズと保存名（前）を選ぶ。</summary>
+        static void Choose(FormMain form, string size, string front)
+        {
+            Find<RadioButton>(form, "Basic_Size_radioButtonSize" + size).Checked = true;
+            Find<TextBox>(form, "Basic_SaveName_textBoxFront").Text = front;
+        }
+
+        static void AssertChosen(FormMain form, string size, string front)
+        {
+            Assert.True(Find<RadioButton>(form, "Basic_Size_radioButtonSize" + size).Checked);
+            Assert.Equal(front, Find<TextBox>(form, "Basic_SaveName_textBoxFront").Text);
+        }
+
+        [Fact]
+        public void UnsetMemoryStoresUnderANameAndLoadingItShowsItsSettings()
+        {
+            using (var form = NewForm())
+            {
+                // 幅の入力はラジオボタンを自由1に切り替えるが、記憶を読み込むときは切り替えない
+                Find<TextBox>(form, "Basic_Size_textBoxSizeWidth").Text = "800";
+                Choose(form, "640", "a=b\tc");
+                StoreByMenu(form, 3, "name");
+                Assert.Equal("設定3：name", Item(form, "MenuSettingSave_Save3").Text);
+
+                Find<TextBox>(form, "Basic_Size_textBoxSizeWidth").Text = "500";
+                Choose(form, "1024", "x");
+                Assert.Empty(WithModals(() => Click(form, "MenuSettingSave_Save3_Click")));
+                AssertChosen(form, "640", "a=b\tc");
+                Assert.Equal("800", Find<TextBox>(form, "Basic_Size_textBoxSizeWidth").Text);
+                Assert.True(Item(form, "SettingNameToolStripMenuItem").Visible);
+                Assert.Equal("name", Item(form, "SettingNameToolStripMenuItem").Text);
+            }
+            // 記憶はユーザー設定に残り、次の起動でもメニューに出る
+            using (var again = new FormMain())
+            {
+                again.Show();
+                Assert.Equal("設定3：name", Item(again, "MenuSettingSave_Save3").Text);
+            }
+        }
+
+        [Theory]
+        [InlineData("MenuReset_Click", DialogResult.Yes, "640", "", "設定3：name")]
+        [InlineData("MenuResetAll_Click", DialogResult.Yes, "640", "", "設定3：未設定")]
+        [InlineData("MenuResetAll_Click", DialogResult.No, "1024", "x", "設定3：name")]
+        public void ResetsAskFirstAndKeepOrDeleteTheMemories(string handler, DialogResult answer, string size, string front, string menuText)
+        {
+            using (var form = NewForm())
+            {
+                StoreByMenu(form, 3, "name");
+                Choose(form, "1024", "x");
+                var seen = WithModals(() => Click(form, handler), f =>
+                {
+                    f.DialogResult = answer;
+                    f.Close();
+                });
+                Assert.Single(seen);
+                AssertChosen(form, size, front);
+                Assert.Equal(menuText, Item(form, "MenuSettingSave_Save3").Text);
+            }
+        }
+
+        [Fact]
+        public void DialogRenamesAndDeletesMemories()
+        {
+            using (var form = NewForm())
+            {
+                StoreByMenu(form, 3, "name");
+                Choose(form, "1024", "x");
+                Call(form, "RenameMemory", 3, "新しい名前");
+                Assert.Equal("設定3：新しい名前", Item(form, "MenuSettingSave_Save3").Text);
+                Call(form, "LoadMemory", 3);
+                AssertChosen(form, "640", "");
+
+                string listed = null;
+                WithModals(() => Click(form, "MenuSettingSave_Setting_Click"), f =>
+                {
+                    listed = (string)Find<ListBox>(f, "listBoxMemory").Items[2];
+                    f.Close();
+                });
+                Assert.Equal("設定3：新しい名前", listed);
+
+                Call(form, "DeleteMemory", 3);
+                Assert.Equal("設定3：未設定", Item(form, "MenuSettingSave_Save3").Text);
+                Assert.Equal(new[] { "設定記憶の名前" }, WithModals(() => Click(form, "MenuSettingSave_Save3_Click")));
+            }
+        }
+
+        [Fact]
+        public void NameItemReturnsToTheSettingsBeforeTheFirstLoadedMemory()
+        {
+            using (var form = NewForm())
+            {
+                StoreByMenu(form, 3, "a");
+                Choose(form, "400", "b");
+                StoreByMenu(form, 4, "b");
+                Choose(form, "1024", "x");
+                Click(form, "MenuSettingSave_Save3_Click");
+                Click(form, "MenuSettingSave_Save4_Click");
+                Assert.Equal("b", Item(form, "SettingNameToolStripMenuItem").Text);
+
+                Click(form, "SettingNameToolStripMenuItem_Click");
+                AssertChosen(form, "1024", "x");
+                Assert.False(Item(form, "SettingNameToolStripMenuItem").Visible);
+            }
+        }
+    }
+}
