@@ -103,9 +103,9 @@ namespace 縮小革命
 
         /// <summary>
         /// 保存した JPEG に、継承の設定と追加の設定に従った EXIF を書き込む。
-        /// source は変換元のファイル（撮影日を「タイムスタンプ(作成日)」にするときに使う。ないときは撮影日を書かない）。
+        /// source は変換元のファイル（撮影日を「タイムスタンプ(作成日)」にするときに使う）。
         /// </summary>
-        private void WriteExif(string path, PropertyItem[] exif, string source = null)
+        private void WriteExif(string path, PropertyItem[] exif, string source)
         {
             // 継承：0 削除 / 1 すべて / 2 GPS削除 / 3 任意（設定に残すグループ）
             var groups = Settings.Default.Exif_ExifSetting.Split(',');
@@ -134,11 +134,8 @@ namespace 縮小革命
             {
                 // 撮影日：現在日時 / 変換元のタイムスタンプ（作成日。Linux では更新日時） / 任意
                 var choice = Settings.Default.radioButtonExifOpSatueibi;
-                var date = choice == 0 ? DateTime.Now
-                    : choice == 1 ? (source == null ? (DateTime?)null : File.GetCreationTime(source))
-                    : dateTimePickerSatueibi.Value;
-                if (date != null)
-                    tags[0x9003] = (2, Encoding.ASCII.GetBytes(date.Value.ToString("yyyy:MM:dd HH:mm:ss", CultureInfo.InvariantCulture) + "\0"));
+                var date = choice == 0 ? DateTime.Now : choice == 1 ? File.GetCreationTime(source) : dateTimePickerSatueibi.Value;
+                tags[0x9003] = (2, Encoding.ASCII.GetBytes(date.ToString("yyyy:MM:dd HH:mm:ss", CultureInfo.InvariantCulture) + "\0"));
             }
             // 回転した画像の向きは正位置
             if (Settings.Default.Basic_Turn != 0 && tags.ContainsKey(0x0112))
