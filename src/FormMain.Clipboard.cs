@@ -27,8 +27,7 @@ namespace 縮小革命
         internal void ConvertToClipboard(Image image)
         {
             var result = ConvertImage(image, new PropertyItem[0], null, true);
-            // Mono のクリップボードは置いた画像そのものを持つので、写しを置く
-            CopyToClipboard(new Bitmap(result));
+            CopyToClipboard(result);
             lastResult?.Dispose();
             lastResult = result;
         }
@@ -125,7 +124,7 @@ namespace 縮小革命
         private void つ前の変換画像をクリップボードへコピーするToolStripMenuItem_Click(object sender, EventArgs e)
         {
             if (lastResult != null)
-                CopyToClipboard(new Bitmap(lastResult));
+                CopyToClipboard(lastResult);
         }
 
         private void クリップボード上の画像を保存するToolStripMenuItem_Click(object sender, EventArgs e)
