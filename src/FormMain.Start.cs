@@ -1,4 +1,5 @@
 using System;
+using System.Configuration;
 using System.Drawing;
 using System.Windows.Forms;
 using 縮小革命.Properties;
@@ -50,6 +51,9 @@ namespace 縮小革命
 
         private void FormMain_FormClosing(object sender, FormClosingEventArgs e)
         {
+            // Mono は一度も代入していない設定を空の値で書くので、すべての設定を代入してから保存する
+            foreach (SettingsProperty property in Settings.Default.Properties)
+                Settings.Default[property.Name] = Settings.Default[property.Name];
             Settings.Default.Save();
         }
 
