@@ -1,6 +1,7 @@
 using System;
 using System.Configuration;
 using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 using 縮小革命.Properties;
 
@@ -12,6 +13,9 @@ namespace 縮小革命
         public FormMain()
         {
             InitializeComponent();
+            // 第2部の古い配置の微調整コントロール（TextWatermark_Shift*）は位置のボタンを覆うので、ウィンドウから外す
+            foreach (var control in groupBox13.Controls.Cast<Control>().Where(c => c.Name.StartsWith("TextWatermark_Shift")).ToArray())
+                groupBox13.Controls.Remove(control);
         }
 
         // 設定に番号を記憶するラジオボタンの組（設定名, 番号順のラジオボタン）

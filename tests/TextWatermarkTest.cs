@@ -144,17 +144,16 @@ namespace 縮小革命.Tests
         }
 
         [Fact]
-        public void ShiftButtonsResetAllShiftSpinnersAndStepUp1()
+        public void PositionButtonsAreNotCoveredByTheOldShiftControls()
         {
             using (var form = NewForm())
             {
-                var spinners = form.Controls.Find("groupBox13", true).Single().Controls.OfType<NumericUpDown>().Where(c => c.Name.StartsWith("TextWatermark_Shift")).ToList();
-                Assert.Equal(31, spinners.Count);
-                spinners.ForEach(c => c.Value = 7);
-                Click(form, "TextWatermark_ShiftUpDown_button_Click");
-                Assert.All(spinners, c => Assert.Equal(0, c.Value));
-                Click(form, "TextWatermark_ShiftUp1_button_Click");
-                Assert.Equal(1, Find<NumericUpDown>(form, "TextWatermark_ShiftUp1_numericUpDown").Value);
+                var group = Find<GroupBox>(form, "groupBox13");
+                for (var i = 0; i <= 9; i++)
+                {
+                    var button = Find<RadioButton>(form, "TextWatermark_Position_radioButton" + i);
+                    Assert.Same(button, group.GetChildAtPoint(new Point(button.Left + button.Width / 2, button.Top + button.Height / 2)));
+                }
             }
         }
     }
