@@ -20,7 +20,15 @@ namespace 縮小革命
         /// <summary>クリップボード上の画像（なければ null）。Mono では GetImage が使えないので DataObject から読む。</summary>
         internal static Bitmap ClipboardImage()
         {
-            return Clipboard.GetDataObject()?.GetData(typeof(Bitmap)) as Bitmap;
+            try
+            {
+                return Clipboard.GetDataObject()?.GetData(typeof(Bitmap)) as Bitmap;
+            }
+            catch (SystemException)
+            {
+                // Mono は他のプログラムが置いた画像を読めずに ExecutionEngineException を出す：画像なしとする
+                return null;
+            }
         }
 
         /// <summary>メモリ上の画像（クリップボード・切り抜き）を変換し、結果をクリップボードに置く。</summary>

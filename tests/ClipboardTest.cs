@@ -1,3 +1,4 @@
+using System.Diagnostics;
 using System.Drawing;
 using System.Drawing.Imaging;
 using System.IO;
@@ -133,6 +134,20 @@ namespace 縮小革命.Tests
                 Clipboard.Clear();
                 Assert.Equal(new[] { form.Text }, WithModals(() => Click(form, handler)));
                 Assert.Null(ClipSize());
+            }
+        }
+
+        [Fact]
+        public void ImageCopiedInAnotherProgramIsTakenAsNoImage()
+        {
+            var png = MakeImage(TempDir(), "x.png", 50, 40, Color.Red, ImageFormat.Png);
+            using (var form = NewForm())
+            using (var xclip = Process.Start("xclip", $"-selection clipboard -t image/png -i \"{png}\""))
+            {
+                xclip.WaitForExit();
+                Assert.Equal(new[] { form.Text }, WithModals(() => Click(form, "buttonClipboardResize_Click")));
+                Click(form, "buttonClipboardResize_MouseEnter");
+                Assert.Equal("横：取得できません", Find<Label>(form, "labelMainYoko").Text);
             }
         }
 
