@@ -19,6 +19,8 @@ namespace 縮小革命.Tests
         /// <summary>Settings back to their defaults, then a shown FormMain.</summary>
         public static FormMain NewForm()
         {
+            // Mono の Reset は、まだ一つも読んでいないと保存された値を既定値に戻さない
+            _ = Settings.Default.checkBoxTopMost;
             Settings.Default.Reset();
             var form = new FormMain();
             form.Show();
