@@ -240,6 +240,9 @@ namespace 縮小革命
                 if (values.TryGetValue(property.Name, out var text))
                     Settings.Default[property.Name] = TypeDescriptor.GetConverter(property.PropertyType).ConvertFromInvariantString(text);
             ReadBindings(this);
+            // 簡単モードで外したタブのコントロールも
+            foreach (var page in allTabPages)
+                ReadBindings(page);
             RestoreChoices();
             TextWatermark_Font_textBoxFont.Text = Settings.Default.TextWatermark_Font_fontDialog.Name;
             ShowImgWatermark();

@@ -1,3 +1,6 @@
+using System.Drawing;
+using System.Drawing.Imaging;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -109,6 +112,44 @@ namespace 縮小革命.Tests
                 Call(form, "DeleteMemory", 3);
                 Assert.Equal("設定3：未設定", Item(form, "MenuSettingSave_Save3").Text);
                 Assert.Equal(new[] { "設定記憶の名前" }, WithModals(() => Click(form, "MenuSettingSave_Save3_Click")));
+            }
+        }
+
+        [Fact]
+        public void MemoryLoadedInSimpleModeReachesTheControlsOfTheHiddenTabs()
+        {
+            var dir = TempDir();
+            using (var form = NewForm())
+            {
+                var valid = Find<CheckBox>(form, "TextWatermark_Valid_checkBox");
+                var text = Find<TextBox>(form, "TextWatermark_Text_textBox");
+                void Simple(bool on)
+                {
+                    Settings.Default.checkBoxSimpleMode = on;
+                    Find<CheckBox>(form, "checkBoxSimpleMode").Checked = on;
+                    // 見えているタブのコントロールだけが設定に書く
+                    if (!on)
+                        Find<TabControl>(form, "tabControlMain").SelectedTab = Find<TabPage>(form, "tabPageTextWatermark");
+                    Application.DoEvents();
+                }
+                Simple(false);
+                valid.Checked = true;
+                text.Text = "WWW";
+                Simple(true);
+                StoreByMenu(form, 3, "text");
+                Simple(false);
+                valid.Checked = false;
+                text.Text = "other";
+                Simple(true);
+                Click(form, "MenuSettingSave_Save3_Click");
+                Find<CheckBox>(form, "Basic_Place_checkBoxFolder").Checked = false;
+                Drop(form, MakeImage(dir, "black.png", 300, 200, Color.Black, ImageFormat.Png));
+                using (var result = Load(Path.Combine(dir, "black_s.jpg")))
+                    Assert.Contains(Enumerable.Range(0, 300 * 200).Select(i => result.GetPixel(i % 300, i / 300)), c => c.R > 200);
+
+                Simple(false);
+                Assert.True(valid.Checked);
+                Assert.Equal("WWW", text.Text);
             }
         }
 
