@@ -107,7 +107,7 @@ namespace 縮小革命
         {
             Effect_WakuGousei_colorDialog.Color = Settings.Default.Effect_WakuGousei_colorDialog;
             if (Effect_WakuGousei_colorDialog.ShowDialog(this) == DialogResult.OK)
-                Settings.Default.Effect_WakuGousei_colorDialog = Effect_WakuGousei_colorDialog.Color;
+                Settings.Default.Effect_WakuGousei_colorDialog = Effect_WakuGousei_panel.BackColor = Effect_WakuGousei_colorDialog.Color;
         }
 
         private void Effect_kadomarume_SettinglinkLabel_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)

@@ -146,6 +146,9 @@ namespace 縮小革命.Tests
                 Find<CheckBox>(form, "Effect_WakuGousei_checkBox").Checked = true;
                 Find<NumericUpDown>(form, "Effect_WakuGousei_Size").Value = 7;
                 Settings.Default.Effect_WakuGousei_colorDialog = Color.Red;
+                // 色のダイアログで OK：見本もその色になる
+                Assert.Equal(new[] { "Color" }, WithModals(() => LinkClick(form, "Effect_WakuGousei_linkLabelColor_LinkClicked"), f => f.DialogResult = DialogResult.OK));
+                Assert.Equal(Color.Red.ToArgb(), Find<Panel>(form, "Effect_WakuGousei_panel").BackColor.ToArgb());
                 using (var result = (Bitmap)Call(form, "DrawBorder", image, false))
                 {
                     Assert.Equal(new Size(64, 54), result.Size);
