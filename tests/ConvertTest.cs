@@ -109,6 +109,10 @@ namespace 縮小革命.Tests
                 Assert.Equal(Path.Combine(target, "small", "pic_s.jpg"), output);
                 Assert.True(File.Exists(output));
                 Assert.True(Find<Panel>(form, "Basic_Place_panelSavePlace").Visible);
+                // 任意の場所が空なら、サブフォルダの指定があっても変換できない
+                Find<TextBox>(form, "Basic_Place_textBoxSavePlace").Text = "";
+                Assert.Equal(new[] { form.Text }, WithModals(() => Drop(form, source)));
+                Assert.False(Directory.Exists("small"));
             }
         }
     }
