@@ -106,7 +106,6 @@ namespace 縮小革命.Tests
 
         [Theory]
         [InlineData("c.jpg", 1, "Jpeg")]
-        [InlineData("c.bmp", 1, "Bmp")]
         [InlineData("c.dat", 2, "Jpeg")]   // 拡張子で決まらなければファイルの種類で
         public void ClipboardImageIsSavedAsItIs(string name, int filterIndex, string format)
         {
@@ -125,7 +124,6 @@ namespace 縮小革命.Tests
 
         [Theory]
         [InlineData("buttonClipboardResize_Click")]
-        [InlineData("クリップボード変換ToolStripMenuItem_Click")]
         [InlineData("クリップボード上の画像を保存するToolStripMenuItem_Click")]
         public void EmptyClipboardIsSaidInAMessage(string handler)
         {

@@ -89,27 +89,40 @@ namespace 縮小革命.Tests
             }
         }
 
+        /// <summary>設定記憶の設定を開き、記憶3を選んで名前を入れ、buttons を順に押して閉じる。</summary>
+        static void InDialog(FormMain form, string name, params string[] buttons)
+        {
+            var seen = WithModals(() => Click(form, "MenuSettingSave_Setting_Click"), f =>
+            {
+                Find<ListBox>(f, "listBoxMemory").SelectedIndex = 2;
+                Find<TextBox>(f, "textBoxName").Text = name;
+                foreach (var button in buttons)
+                    Find<Button>(f, button).PerformClick();
+                f.Close();
+            });
+            Assert.Equal(new[] { "設定記憶の設定" }, seen);
+        }
+
         [Fact]
-        public void DialogRenamesAndDeletesMemories()
+        public void DialogRenamesOverwritesAndDeletesMemories()
         {
             using (var form = NewForm())
             {
                 StoreByMenu(form, 3, "name");
                 Choose(form, "1024", "x");
-                Call(form, "RenameMemory", 3, "新しい名前");
+                InDialog(form, "新しい名前", "buttonRename");
                 Assert.Equal("設定3：新しい名前", Item(form, "MenuSettingSave_Save3").Text);
-                Call(form, "LoadMemory", 3);
+                Click(form, "MenuSettingSave_Save3_Click");
                 AssertChosen(form, "640", "");
 
-                string listed = null;
-                WithModals(() => Click(form, "MenuSettingSave_Setting_Click"), f =>
-                {
-                    listed = (string)Find<ListBox>(f, "listBoxMemory").Items[2];
-                    f.Close();
-                });
-                Assert.Equal("設定3：新しい名前", listed);
+                Choose(form, "1024", "x");
+                InDialog(form, "上書き", "buttonOverwrite");
+                Choose(form, "400", "y");
+                Click(form, "MenuSettingSave_Save3_Click");
+                AssertChosen(form, "1024", "x");
+                Assert.Equal("設定3：上書き", Item(form, "MenuSettingSave_Save3").Text);
 
-                Call(form, "DeleteMemory", 3);
+                InDialog(form, "", "buttonDelete");
                 Assert.Equal("設定3：未設定", Item(form, "MenuSettingSave_Save3").Text);
                 Assert.Equal(new[] { "設定記憶の名前" }, WithModals(() => Click(form, "MenuSettingSave_Save3_Click")));
             }
