@@ -44,6 +44,8 @@ namespace 縮小革命
             var pages = checkBoxSimpleMode.Checked ? new[] { tabPageBasic } : allTabPages;
             if (tabControlMain.TabPages.Cast<TabPage>().SequenceEqual(pages))
                 return;
+            // Mono は入力中のタブを外すと例外で落ちるので、先に最初のタブを選ぶ
+            tabControlMain.SelectedIndex = 0;
             tabControlMain.TabPages.Clear();
             tabControlMain.TabPages.AddRange(pages);
         }

@@ -54,6 +54,10 @@ namespace 縮小革命.Tests
                     });
                     Assert.Equal(new[] { "その他設定" }, seen);
                 }
+                // 文字透かしタブの入力中に簡単モードにしても落ちない
+                tabs.SelectedIndex = 3;
+                Find<CheckBox>(form, "TextWatermark_Valid_checkBox").Checked = true;
+                form.ActiveControl = Find<TextBox>(form, "TextWatermark_Text_textBox");
                 Option(true);
                 Assert.Equal(new[] { "基本" }, tabs.TabPages.Cast<TabPage>().Select(p => p.Text));
                 Assert.True(Find<CheckBox>(form, "Basic_NoiseReduction_radioButton").Checked);
