@@ -103,9 +103,9 @@ namespace 縮小革命
 
         /// <summary>
         /// 保存した JPEG に、継承の設定と追加の設定に従った EXIF を書き込む。
-        /// source は変換元のファイル（撮影日を「タイムスタンプ(作成日)」にするときに使う）。
+        /// sourceTime は変換元のファイルの日時（撮影日を「タイムスタンプ(作成日)」にするときに使う）。
         /// </summary>
-        private void WriteExif(string path, PropertyItem[] exif, string source)
+        private void WriteExif(string path, PropertyItem[] exif, DateTime sourceTime)
         {
             // 継承：0 削除 / 1 すべて / 2 GPS削除 / 3 任意（設定に残すグループ）
             var groups = Settings.Default.Exif_ExifSetting.Split(',');
@@ -134,7 +134,7 @@ namespace 縮小革命
             {
                 // 撮影日：現在日時 / 変換元のタイムスタンプ（作成日。Linux では更新日時） / 任意
                 var choice = Settings.Default.radioButtonExifOpSatueibi;
-                var date = choice == 0 ? DateTime.Now : choice == 1 ? File.GetCreationTime(source) : dateTimePickerSatueibi.Value;
+                var date = choice == 0 ? DateTime.Now : choice == 1 ? sourceTime : dateTimePickerSatueibi.Value;
                 tags[0x9003] = (2, Encoding.ASCII.GetBytes(date.ToString("yyyy:MM:dd HH:mm:ss", CultureInfo.InvariantCulture) + "\0"));
             }
             // 回転した画像の向きは正位置
@@ -245,13 +245,13 @@ namespace 縮小革命
         }
 
         /// <summary>タイムスタンプの設定に従って保存したファイルの日時を設定する。</summary>
-        private void SetTimestamps(string output, string source, PropertyItem[] exif)
+        private void SetTimestamps(string output, DateTime sourceTime, PropertyItem[] exif)
         {
             // 0 変換時刻（そのまま） / 1 変換元と同じ（作成日。Linux では更新日時） / 2 EXIFの撮影日 / 3 任意
             DateTime? time = null;
             switch (Settings.Default.Exif_TimeStamp)
             {
-                case 1: time = File.GetCreationTime(source); break;
+                case 1: time = sourceTime; break;
                 case 2: time = ExifDate(exif); break;
                 case 3: time = Exif_TimeStamp_dateTimePicker.Value; break;
             }

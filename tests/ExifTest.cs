@@ -128,5 +128,21 @@ namespace 縮小革命.Tests
                 Assert.Equal(new DateTime(2015, 6, 7, 8, 9, 10), File.GetLastWriteTime(output));
             }
         }
+
+        [Fact]
+        public void TimestampOfTheSourceKeptWhenTheOutputReplacesIt()
+        {
+            var source = Photo(TempDir());
+            File.SetLastWriteTime(source, new DateTime(2001, 2, 3));
+            using (var form = NewForm())
+            {
+                Find<CheckBox>(form, "Basic_Place_checkBoxFolder").Checked = false;
+                Find<TextBox>(form, "Basic_SaveName_textBoxBack").Text = "";
+                Find<RadioButton>(form, "Exif_TimeStamp_radioButton1").Checked = true;
+                Find<CheckBox>(form, "Exif_TimeStamp_checkBoxOP").Checked = true;
+                Assert.Equal(source, (string)Call(form, "ConvertFile", source, null));
+                Assert.Equal(new DateTime(2001, 2, 3), File.GetLastWriteTime(source));
+            }
+        }
     }
 }
