@@ -191,10 +191,12 @@ namespace 縮小革命
         /// <summary>タグから APP1 セグメント（"Exif\0\0" + リトルエンディアンの TIFF：IFD0, Exif IFD, GPS IFD の順）を作る。</summary>
         private static byte[] ExifSegment(SortedDictionary<int, (short Type, byte[] Value)> tags)
         {
+            // IFD0 のタグで番号が 0x8000 以上のもの：著作権、Windows の XP タグ、PrintIM
+            bool Ifd0(int id) => id == 0x8298 || id >= 0x9C9B && id <= 0x9C9F || id == 0xC4A5;
             var ifds = new[]
             {
-                tags.Where(t => t.Key > 0x001F && (t.Key < 0x8000 || t.Key == 0x8298)).Select(t => (t.Key, t.Value.Type, t.Value.Value)).ToList(),
-                tags.Where(t => t.Key >= 0x8000 && t.Key != 0x8298).Select(t => (t.Key, t.Value.Type, t.Value.Value)).ToList(),
+                tags.Where(t => t.Key > 0x001F && (t.Key < 0x8000 || Ifd0(t.Key))).Select(t => (t.Key, t.Value.Type, t.Value.Value)).ToList(),
+                tags.Where(t => t.Key >= 0x8000 && !Ifd0(t.Key)).Select(t => (t.Key, t.Value.Type, t.Value.Value)).ToList(),
                 tags.Where(t => t.Key <= 0x001F).Select(t => (t.Key, t.Value.Type, t.Value.Value)).ToList(),
             };
             // IFD0 から Exif IFD と GPS IFD を指す（位置はあとで入れる）

@@ -144,5 +144,19 @@ namespace 縮小革命.Tests
                 Assert.Equal(new DateTime(2001, 2, 3), File.GetLastWriteTime(source));
             }
         }
+
+        [Fact]
+        public void WindowsXpTagsStayInIfd0()
+        {
+            var source = MakeJpegWithExif(TempDir(), "xp.jpg", 80, 60, Color.Teal, new Tag { Ifd = "0", Id = 0x9C9B, Type = 1, Value = System.Text.Encoding.Unicode.GetBytes("T\0") }, Rational("exif", 0x829D, 28, 10));
+            using (var form = NewForm())
+            {
+                Find<RadioButton>(form, "Exif_radioButtonExifSuccession_1").Checked = true;
+                var jpeg = File.ReadAllBytes((string)Call(form, "ConvertFile", source, null));
+                // SOI, APP1 の長さ, "Exif\0\0" のあとの TIFF の IFD0（位置 8）の項目
+                var ifd0 = Enumerable.Range(0, BitConverter.ToUInt16(jpeg, 20)).Select(i => BitConverter.ToUInt16(jpeg, 22 + i * 12));
+                Assert.Contains((ushort)0x9C9B, ifd0);
+            }
+        }
     }
 }
