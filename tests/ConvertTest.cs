@@ -95,6 +95,17 @@ namespace 縮小革命.Tests
         }
 
         [Fact]
+        public void SameFormatAsAnUnknownExtensionIsSavedAsPng()
+        {
+            var source = MakeImage(TempDir(), "web.jfif", 100, 80, Color.Red);
+            using (var form = NewForm())
+            {
+                Find<RadioButton>(form, "Basic_Format_radioButtonFormatAuto").Checked = true;
+                Assert.Equal(".png", Path.GetExtension((string)Call(form, "ConvertFile", source, null)));
+            }
+        }
+
+        [Fact]
         public void SavePlaceWithItsSubFolder()
         {
             var dir = TempDir();
