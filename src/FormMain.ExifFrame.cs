@@ -61,7 +61,7 @@ namespace 縮小革命
         /// <summary>EXIF写真フレームを付ける。</summary>
         private Bitmap DrawExifFrame(Bitmap image, PropertyItem[] exif)
         {
-            if (!checkBoxExifWAKU.Checked || (checkBoxExifWAKU_noExif.Checked && (exif == null || exif.Length == 0)))
+            if (!checkBoxExifWAKU.Checked || (checkBoxExifWAKU_noExif.Checked && (exif == null || !exif.Any(p => ExifGroup(p.Id) != null))))
                 return image;
             var portrait = image.Height > image.Width || (image.Height == image.Width && checkBoxExifWAKU_seihoukei.Checked);
             // フレームの幅はどれも写真の長辺に対する％

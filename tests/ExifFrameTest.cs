@@ -70,6 +70,9 @@ namespace 縮小革命.Tests
             {
                 using (var kept = Image.FromFile((string)Call(form, "ConvertFile", source, null)))
                     Assert.Equal(new Size(400, 300), kept.Size);
+                // Mono は PNG にも EXIF でないタグ（解像度など）を返す
+                using (var kept = Image.FromFile((string)Call(form, "ConvertFile", MakeImage(dir, "plain.png", 400, 300, Color.Red, ImageFormat.Png), null)))
+                    Assert.Equal(new Size(400, 300), kept.Size);
                 Find<CheckBox>(form, "checkBoxExifWAKU_noExif").Checked = false;
                 using (var framed = Image.FromFile((string)Call(form, "ConvertFile", source, null)))
                     Assert.Equal(new Size(416, 368), framed.Size);
