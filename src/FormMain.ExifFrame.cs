@@ -140,13 +140,13 @@ namespace 縮小革命
                 var focal = ExifRational(exif, 0x920A);
                 var fullSize = ExifInt(exif, 0xA405);
                 if (focal != null)
-                    line2.Add(FrameNumber(focal.Value) + "mm" + (checkBoxExifWAKU_fullSize.Checked && fullSize != null ? textBoxExifWAKU_fullSize.Text + fullSize + textBoxExifWAKU_fullSize2.Text : ""));
+                    line2.Add(FrameNumber(focal.Value) + "mm" + (checkBoxExifWAKU_fullSize.Checked && fullSize > 0 ? textBoxExifWAKU_fullSize.Text + fullSize + textBoxExifWAKU_fullSize2.Text : ""));
                 var f = ExifRational(exif, 0x829D);
                 if (f != null)
                     line2.Add("F" + FrameNumber(f.Value));
                 var shutter = ExifRational(exif, 0x829A);
                 if (shutter > 0)
-                    line2.Add(shutter < 1 ? "1/" + Math.Round(1 / shutter.Value) + "s" : FrameNumber(shutter.Value) + "s");
+                    line2.Add(shutter < 0.3 ? "1/" + Math.Round(1 / shutter.Value) + "s" : FrameNumber(shutter.Value) + "s");
                 var iso = ExifInt(exif, 0x8827);
                 if (iso != null)
                     line2.Add("ISO" + iso);

@@ -101,6 +101,9 @@ namespace 縮小革命.Tests
                 Assert.Equal(new[] { "Nikon Z9  50mm f/1.8G", "Tokyo  50mm(75mm)  F1.8  1/250s  ISO100  2023/05/01  by A" },
                     (string[])Call(form, "ExifFrameLines", photo.PropertyItems, false));
                 Assert.Equal("Nikon Z9", ((string[])Call(form, "ExifFrameLines", photo.PropertyItems, true))[0]);
+                // 1秒近くの露出時間、35mm換算 0 は不明
+                using (var slow = Image.FromFile(MakeJpegWithExif(dir, "slow.jpg", 40, 30, Color.Red, Rational("exif", 0x920A, 50, 1), Rational("exif", 0x829A, 8, 10), Short("exif", 0xA405, 0))))
+                    Assert.Equal("Tokyo  50mm  0.8s  by A", ((string[])Call(form, "ExifFrameLines", slow.PropertyItems, false))[1]);
             }
         }
     }

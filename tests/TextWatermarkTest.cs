@@ -78,6 +78,9 @@ namespace 縮小革命.Tests
                     FormMain.ReplaceTags(text, image.PropertyItems, withExif));
             using (var image = Image.FromFile(plain))
                 Assert.Equal(" :||||||||||b.png|<x>|" + plain, FormMain.ReplaceTags(text, image.PropertyItems, plain));
+            var unicode = System.Text.Encoding.ASCII.GetBytes("UNICODE\0").Concat(System.Text.Encoding.Unicode.GetBytes("テスト")).ToArray();
+            using (var image = Image.FromFile(MakeJpegWithExif(dir, "c.jpg", 20, 20, Color.Gray, Rational("exif", 0x829A, 8, 10), new Tag { Ifd = "exif", Id = 0x9286, Type = 7, Value = unicode })))
+                Assert.Equal("0.8 テスト", FormMain.ReplaceTags("<露出時間> <コメント>", image.PropertyItems, null));
             // クリップボード（変換元のファイルなし）
             Assert.Equal(" :|||||||||||<x>|", FormMain.ReplaceTags(text, new PropertyItem[0], null));
         }
