@@ -105,7 +105,9 @@ namespace 縮小革命
             old?.Dispose();
             labelMainYoko.Text = clipboardPreview == null ? "横：取得できません" : "横：" + clipboardPreview.Width;
             labelMainTate.Text = clipboardPreview == null ? "縦：取得できません" : "縦：" + clipboardPreview.Height;
-            // デザイナーではタブの外に置かれているので、タブの左上に出す
+            // デザイナーでは基本タブの見えない所に置かれているので、開いているタブの左上に出す
+            tabControlMain.SelectedTab.Controls.Add(panelPreview);
+            panelPreview.BringToFront();
             panelPreview.Location = new Point(4, 4);
             panelPreview.Visible = true;
         }

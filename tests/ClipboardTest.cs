@@ -40,6 +40,7 @@ namespace 縮小革命.Tests
             using (var form = NewForm())
             {
                 Put(1000, 800);
+                Find<TabControl>(form, "tabControlMain").SelectedIndex = 2;
                 Click(form, "buttonClipboardResize_MouseEnter");
                 Assert.True(Find<Panel>(form, "panelPreview").Visible);
                 Assert.Equal(new Size(1000, 800), Find<PictureBox>(form, "pictureBoxPreview").Image.Size);
