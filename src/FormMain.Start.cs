@@ -45,6 +45,9 @@ namespace 縮小革命
                 tabControlMain.SelectedTab = page;
             tabControlMain.SelectedIndex = 0;
             RestoreChoices();
+            // デザイナーでは「フォルダをカラにする」が保存先のボタンに重なるので、ボタンの左に寄せる
+            linkLabelFolderDelete.Left = Basic_Place_buttonSavePlaceDialog.Left - linkLabelFolderDelete.Width - 4;
+            Basic_Place_textBoxSavePlace.Width = linkLabelFolderDelete.Left - Basic_Place_textBoxSavePlace.Left - 4;
             TextWatermark_Font_textBoxFont.Text = Settings.Default.TextWatermark_Font_fontDialog.Name;
             ShowImgWatermark();
             UpdateSettingMemoryMenu();

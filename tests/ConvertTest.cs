@@ -120,6 +120,10 @@ namespace 縮小革命.Tests
                 Assert.Equal(Path.Combine(target, "small", "pic_s.jpg"), output);
                 Assert.True(File.Exists(output));
                 Assert.True(Find<Panel>(form, "Basic_Place_panelSavePlace").Visible);
+                // 保存先のボタンは「フォルダをカラにする」に覆われない
+                var button = Find<Button>(form, "Basic_Place_buttonSavePlaceDialog");
+                var panel = Find<Panel>(form, "Basic_Place_panelSavePlace");
+                Assert.Same(panel, panel.Parent.GetChildAtPoint(panel.Location + new Size(button.Left + button.Width / 2, button.Top + button.Height / 2)));
                 // 任意の場所が空なら、サブフォルダの指定があっても変換できない
                 Find<TextBox>(form, "Basic_Place_textBoxSavePlace").Text = "";
                 Assert.Equal(new[] { form.Text }, WithModals(() => Drop(form, source)));
