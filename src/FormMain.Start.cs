@@ -58,6 +58,9 @@ namespace 縮小革命
 
         private void FormMain_FormClosing(object sender, FormClosingEventArgs e)
         {
+            // 記憶を読み込んだままなら、読み込む前の設定を保存する（読み込んだ記憶は記憶に残っている）
+            if (settingsBeforeMemory != null)
+                ApplySettings(settingsBeforeMemory);
             // Mono は一度も代入していない設定を空の値で書くので、すべての設定を代入してから保存する
             foreach (SettingsProperty property in Settings.Default.Properties)
                 Settings.Default[property.Name] = Settings.Default[property.Name];

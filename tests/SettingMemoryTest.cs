@@ -184,5 +184,22 @@ namespace 縮小革命.Tests
                 Assert.False(Item(form, "SettingNameToolStripMenuItem").Visible);
             }
         }
+
+        [Fact]
+        public void ClosingWithAMemoryLoadedKeepsTheSettingsBeforeIt()
+        {
+            var form = NewForm();
+            StoreByMenu(form, 3, "a");
+            Choose(form, "1024", "x");
+            Click(form, "MenuSettingSave_Save3_Click");
+            form.Close();
+            Settings.Default.Reload();
+            using (var again = new FormMain())
+            {
+                again.Show();
+                AssertChosen(again, "1024", "x");
+                Assert.Equal("設定3：a", Item(again, "MenuSettingSave_Save3").Text);
+            }
+        }
     }
 }
